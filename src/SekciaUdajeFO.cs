@@ -37,7 +37,7 @@ namespace eGO.ValidationTypes.FormVersion.v175
 		,MaxLength(32)
 		,CLRCodeList(typeof(Common.Validation.CLRCodeLists.CLROBEC))
 		,NonCodeList("MiestoNarodeniaFO")
-		,RegularExpression(@"^(?!-)[A-Za-z_-- ]*$")
+		,RegularExpression(@"^(?!-)[A-Za-z_\- ]*$")
 		]
         public string MiestoNarodeniaFO 
 		{
