@@ -44,6 +44,7 @@ namespace eGO.ValidationTypes.FormVersion.v175.Tests
 			string output = Run("form36a.xml", out exitCode);
 			Assert.Equal(0, exitCode);
 			Assert.StartsWith("<?xml", output);
+			Assert.Contains("<ObchodneMenoVozidlaItemName>ŠKODA AUTO a.s.</ObchodneMenoVozidlaItemName>", output);
 
 			string wrong = Path.GetTempFileName();
 			File.WriteAllText(wrong, File.ReadAllText("form36a.xml").Replace("TMBJJ7NE8J0123456", "tmbjj7ne8j0123456"));

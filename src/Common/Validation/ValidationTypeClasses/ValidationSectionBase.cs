@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection;
+using eGO.Common.Validation.CLRCodeLists;
 using eGO.Common.Validation.Specifications;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using ValidationResult = Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult;
@@ -53,6 +54,18 @@ namespace eGO.Common.Validation.ValidationTypeClasses
 					if (failure != null)
 					{
 						results.AddResult(new ValidationResult(failure.ErrorMessage, key, tag));
+					}
+				}
+				PairedFieldAttribute pairedField = property.GetCustomAttribute<PairedFieldAttribute>();
+				string code = value as string;
+				if (pairedField != null && !string.IsNullOrEmpty(code))
+				{
+					// The paired field receives the description of a valid code from the list that it names.
+					PropertyInfo partner = section.GetType().GetProperty(pairedField.FieldName);
+					CLRCodeListBase.Item item = CLRCodeListBase.Find(partner.GetCustomAttribute<CLRCodeListItemDescriptionAttribute>().CodeListType, code);
+					if (item != null)
+					{
+						partner.SetValue(section, item.Description);
 					}
 				}
 			}
