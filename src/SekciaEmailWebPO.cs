@@ -20,7 +20,7 @@ namespace eGO.ValidationTypes.FormVersion.v175
 		,RepeatingSectionType("SekciaKontaktInformaciePO/SekciaEmailWebPO")
 		,MaxLength(50)
 		,NonCodeList("EmailPO")
-		,RegularExpression(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$")
+		,RegularExpression(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$")
 		]
         public string EmailPO 
 		{

@@ -17,7 +17,7 @@ namespace eGO.ValidationTypes.FormVersion.v175
 		,RepeatingSectionType("SekciaKontaktInformacieFO/SekciaEmialWebFO")
 		,MaxLength(50)
 		,NonCodeList("EmailFOp")
-		,RegularExpression(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$")
+		,RegularExpression(@"^([0-9a-zA-Z]([-\.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$")
 		]
         public string EmailFOp 
 		{

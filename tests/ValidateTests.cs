@@ -78,6 +78,13 @@ namespace eGO.ValidationTypes.FormVersion.v175.Tests
 			Assert.Contains("PSČ", results[0].Message);
 			Assert.Contains("IČO", results[2].Message);
 			Assert.Equal(ErrorRes, results[4].Message);
+
+			string mistyped = "janovak1234567890janovak1234567890abcdefg";
+			person.SekciaKontaktInformacieFO[0].SekciaEmialWebFO[0].EmailFOp = mistyped;
+			form.SekciaZiadatelPO[0].SekciaKontaktInformaciePO = new List<SekciaKontaktInformaciePO> { new SekciaKontaktInformaciePO { SekciaEmailWebPO = new List<SekciaEmailWebPO> { new SekciaEmailWebPO { EmailPO = mistyped } } } };
+			results = form.Validate().ToList();
+			Assert.Contains(results, result => result.Key == "EmailFOp");
+			Assert.Contains(results, result => result.Key == "EmailPO");
 		}
 
 		[Fact]
